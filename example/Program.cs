@@ -4,7 +4,6 @@ using System;
 using System.Linq;
 using System.Reflection;
 using Android.App;
-using Android.Views;
 using Android.Widget;
 
 namespace biz.ralrivo.mathgame.example
@@ -33,7 +32,7 @@ namespace biz.ralrivo.mathgame.example
 		// Labels in quotes, buttons in brackets, in layout order.
 		static void Show (Activity activity)
 		{
-			Console.WriteLine (string.Join (" ", activity.Views.Select (v => v is Button ? "[" + ((Button) v).Text + "]" : "\"" + ((TextView) v).Text + "\"")));
+			Console.WriteLine (string.Join (" ", activity.Views.OfType<TextView> ().Select (v => v is Button ? "[" + v.Text + "]" : "\"" + v.Text + "\"")));
 		}
 	}
 }

@@ -48,9 +48,10 @@ namespace biz.ralrivo.mathgame.tests
 		[Fact]
 		public void NextShowsNumbersFrom0To99AndClearsTheAnswers ()
 		{
-			Tap (Resource.Id.btnClear);
+			Next ();
 			Type ("5");
-			Tap (Resource.Id.btnEnter, Resource.Id.btnClear);
+			Tap (Resource.Id.btnEnter);
+			Next ();
 			Assert.Equal ("Next", Text (Resource.Id.btnClear));
 			Assert.Equal ("", Text (Resource.Id.lblVusersAnswer));
 			Assert.Equal ("", Text (Resource.Id.lblVandroidsAnswer));
