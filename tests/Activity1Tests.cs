@@ -18,10 +18,9 @@ namespace biz.ralrivo.mathgame.tests
 			return activity.FindViewById<TextView> (id).Text;
 		}
 
-		void Tap (params int[] ids)
+		void Tap (int id)
 		{
-			foreach (int id in ids)
-				activity.FindViewById (id).PerformClick ();
+			activity.FindViewById (id).PerformClick ();
 		}
 
 		void Type (string digits)
