@@ -173,6 +173,11 @@ namespace biz.ralrivo.mathgame
 		void OnClickEnter(object sender, EventArgs e)
 		{
 			
+			// A problem is scored once: its product stays shown until Next.
+			if ( lblCandroidAnswer.Text != "" )
+			{
+				return;
+			}
 			j = j + 1;
 			
 			try {

@@ -80,6 +80,10 @@ namespace biz.ralrivo.mathgame.tests
 			Tap (Resource.Id.btnEnter);
 			Assert.Equal (product, Text (Resource.Id.lblVandroidsAnswer));
 			Assert.Equal ("1/1", Text (Resource.Id.lblVpercentagecorrect));
+			Tap (Resource.Id.btnEnter);
+			Type (product);
+			Tap (Resource.Id.btnEnter);
+			Assert.Equal ("1/1", Text (Resource.Id.lblVpercentagecorrect));
 			Type (Next () + "1");
 			Tap (Resource.Id.btnEnter);
 			Assert.Equal ("1/2", Text (Resource.Id.lblVpercentagecorrect));
