@@ -37,11 +37,11 @@ namespace biz.ralrivo.mathgame
 		
 		Button btnStart;
 		
-		int j;
-		int k;
+		int intAttempts;
+		int intRightAnswers;
 		
-		string strJ;
-		string strK;
+		string strAttempts;
+		string strRightAnswers;
 		
 		
 		protected override void OnCreate (Bundle bundle)
@@ -178,7 +178,7 @@ namespace biz.ralrivo.mathgame
 			{
 				return;
 			}
-			j = j + 1;
+			intAttempts = intAttempts + 1;
 			
 			try {
 
@@ -193,11 +193,11 @@ namespace biz.ralrivo.mathgame
 						string strA = Convert.ToString(z);
 						lblCandroidAnswer.Text = strA;
 			
-						strJ = Convert.ToString(j);
+						strAttempts = Convert.ToString(intAttempts);
 			
-						strK = Convert.ToString(k);
+						strRightAnswers = Convert.ToString(intRightAnswers);
 			
-						string strKj = strK + "/" + strJ;
+						string strKj = strRightAnswers + "/" + strAttempts;
 				
 						strPercentRight = strKj;
 						lblCpercentagecorrect.Text = strPercentRight;
@@ -213,16 +213,16 @@ namespace biz.ralrivo.mathgame
 
 						if ( z == intUsersAnswer )
 						{
-							k = k + 1;
+							intRightAnswers = intRightAnswers + 1;
 						}	
 			
 						strUsersAnswer = lblCusersAnswer.Text.ToString();
 						intUsersAnswer = Convert.ToInt32(strUsersAnswer);
 									
-						strJ = Convert.ToString(j);
-						strK = Convert.ToString(k);
+						strAttempts = Convert.ToString(intAttempts);
+						strRightAnswers = Convert.ToString(intRightAnswers);
 			
-						string strR = strK + "/" + strJ;
+						string strR = strRightAnswers + "/" + strAttempts;
 				
 						strPercentRight = strR;
 						lblCpercentagecorrect.Text = strPercentRight;
