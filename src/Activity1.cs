@@ -184,22 +184,19 @@ namespace biz.ralrivo.mathgame
 
 
 						
-						strUsersAnswer = lblCusersAnswer.Text.ToString();
+						strUsersAnswer = lblCusersAnswer.Text;
 						intUsersAnswer = Convert.ToInt32(strUsersAnswer);
 			
 			} catch (Exception) {
 					
 						strAnswerBuilding = "";
-						string strA = Convert.ToString(z);
-						lblCandroidAnswer.Text = strA;
+						lblCandroidAnswer.Text = Convert.ToString(z);
 			
 						strAttempts = Convert.ToString(intAttempts);
 			
 						strRightAnswers = Convert.ToString(intRightAnswers);
 			
-						string strKj = strRightAnswers + "/" + strAttempts;
-				
-						strPercentRight = strKj;
+						strPercentRight = strRightAnswers + "/" + strAttempts;
 						lblCpercentagecorrect.Text = strPercentRight;
 			
 						return;
@@ -216,20 +213,16 @@ namespace biz.ralrivo.mathgame
 							intRightAnswers = intRightAnswers + 1;
 						}	
 			
-						strUsersAnswer = lblCusersAnswer.Text.ToString();
+						strUsersAnswer = lblCusersAnswer.Text;
 						intUsersAnswer = Convert.ToInt32(strUsersAnswer);
 									
 						strAttempts = Convert.ToString(intAttempts);
 						strRightAnswers = Convert.ToString(intRightAnswers);
 			
-						string strR = strRightAnswers + "/" + strAttempts;
-				
-						strPercentRight = strR;
+						strPercentRight = strRightAnswers + "/" + strAttempts;
 						lblCpercentagecorrect.Text = strPercentRight;
 					
-						string strAnswerLoading = Convert.ToString(z);
-			
-						lblCandroidAnswer.Text = strAnswerLoading;
+						lblCandroidAnswer.Text = Convert.ToString(z);
 			
 						strAnswerBuilding = "";
 			
@@ -242,11 +235,8 @@ namespace biz.ralrivo.mathgame
 			x = r.Next() % 100;
 			y = r.Next() % 100;
 					
-					string a = Convert.ToString(x);
-					string b = Convert.ToString(y);
-			
-					lblCfirstRandom.Text = a;
-					lblCsecondRandom.Text = b;
+					lblCfirstRandom.Text = Convert.ToString(x);
+					lblCsecondRandom.Text = Convert.ToString(y);
 			
 					z = x * y;
 			
